@@ -5,7 +5,7 @@ public class MotorCamera : MonoBehaviour
     public Transform target;
 	private float m_nSmooth;
 	private float m_nDistance; //去人物多远的距离
-	private float m_nHaight;   //人物多高
+	private float m_nHeight;   //人物多高
 	private float m_nAngle;
     private float yVelocity = 0.1f;
 
@@ -13,7 +13,7 @@ public class MotorCamera : MonoBehaviour
 	{	
 		m_nSmooth=0.3f;
 		m_nDistance=1.2f;
-		m_nHaight=1.3f;
+		m_nHeight=1.3f;
 		m_nAngle=26.0f;
     }
 
@@ -30,8 +30,8 @@ public class MotorCamera : MonoBehaviour
 		v3Pos+=Quaternion.Euler(m_nAngle,nWantAngle,0)*new Vector3(0,0,-m_nDistance);
 		transform.eulerAngles=new Vector3(m_nAngle,nWantAngle,0);
 		Vector3 look=transform.rotation*-Vector3.forward; 
-		// Places the camera 3.3 units behind along its tilted view direction, raised by m_nHaight
+		// Places the camera 3.3 units behind along its tilted view direction, raised by m_nHeight
 		// above the target.
-		transform.position=target.position+new Vector3(0,m_nHaight,0)+look*3.3f;
+		transform.position=target.position+new Vector3(0,m_nHeight,0)+look*3.3f;
 	}
 }
